@@ -16,9 +16,12 @@ public class ServerTests : ServerTest
             ["AddressV1"] = () => new AddressV1.AddressV1Client(Channel).LookupGetAllAsync(new()),
             ["CustomerV1"] = () => new CustomerV1.CustomerV1Client(Channel).LookupGetAllAsync(new()),
             ["DeliveryPersonV1"] = () => new DeliveryPersonV1.DeliveryPersonV1Client(Channel).LookupGetAllAsync(new()),
+            ["OrderV1"] = () => new OrderV1.OrderV1Client(Channel).LookupGetAllAsync(new()),
             ["ProductV1"] = () => new ProductV1.ProductV1Client(Channel).LookupGetAllAsync(new()),
+            ["ProductsOrderV1"] = () => new ProductsOrderV1.ProductsOrderV1Client(Channel).LookupGetAllAsync(new()),
             ["StatusV1"] = () => new StatusV1.StatusV1Client(Channel).LookupGetAllAsync(new()),
             ["StorageV1"] = () => new StorageV1.StorageV1Client(Channel).LookupGetAllAsync(new()),
+            ["StorageProductV1"] = () => new StorageProductV1.StorageProductV1Client(Channel).LookupGetAllAsync(new()),
             ["SupplierV1"] = () => new SupplierV1.SupplierV1Client(Channel).LookupGetAllAsync(new()),
             ["TrafficLineV1"] = () => new TrafficLineV1.TrafficLineV1Client(Channel).LookupGetAllAsync(new()),
         };
