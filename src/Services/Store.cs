@@ -49,8 +49,11 @@ public class Store<TItem> : IStore where TItem : class, IMessage<TItem>, new()
         Copy(request, item);
         fill?.Invoke(item);
         IdField.Accessor.SetValue(item, Guid.NewGuid().ToString());
-        lock (items) items.Add(item);
-        return Found<T>(item);
+        lock (items)
+        {
+            items.Add(item);
+            return Found<T>(item);
+        }
     }
 
     public Task<T> Update<T>(IMessage request, Rule[] rules) where T : IMessage, new()
